@@ -1,0 +1,66 @@
+namespace PelvoBex
+{
+  /**
+   * A class that contains implementations of common numeric algorithms.
+   */
+  public class NumericAlgorithm
+  {
+    /**
+     * <summary>Implementation of the Mean algorithm</summary>
+     * <param name="sequence">A sequence of 0 or more real numbers</param>
+     * <returns>The value of the mean of given sequence.
+     * Will return 0 if sequence is empty.
+     * </returns>
+     * <exception cref="ArgumentNullException">
+     * Thrown if sequence is <c>null</c>.
+     * </exception>
+     */
+    public double Mean(System.Collections.Generic.List<double> sequence)
+    {
+      // This check must come before Sum, which has no null check of its own and would fail on null
+      // with a NullReferenceException instead of this ArgumentNullException.
+      if (sequence == null)
+        throw new System.ArgumentNullException("sequence", "Sequence must not be null");
+      double total = this.Sum(sequence);
+      // An empty list returns the total, which is 0.0 there, instead of dividing 0.0 by zero,
+      // which would give NaN. For example, {1, 2, 6} sums to 9 and divides by 3 to give 3.
+      return (sequence.Count == 0) ? total : (total / sequence.Count);
+    }
+
+    /**
+     * <summary>Implementation of the Median algorithm</summary>
+     * <returns>Intended to return the Median, but currently returns <c>0.0</c></returns>
+     * <remarks>Current implementation is bogus</remarks>
+     */
+    public double Median(System.Collections.Generic.List<double> sequence)
+    {
+      return 0.0;
+    }
+
+    /**
+     * <summary>Implementation of the Variance algorithm</summary>
+     * <returns>Intended to return the Statistical Variance, but currently returns <c>0.0</c></returns>
+     * <remarks>Current implementation is bogus</remarks>
+     */
+    public double Variance(System.Collections.Generic.List<double> sequence)
+    {
+      return 0.0;
+    }
+
+    /**
+     * <summary>Implementation of the Sum algorithm</summary>
+     * <param name="sequence">A sequence of 0 or more real numbers</param>
+     * <returns>The value of the sum of <c>sequence</c>.
+     * Will return 0 if <c>sequence</c> is empty.
+     * </returns>
+     */
+    public double Sum(System.Collections.Generic.List<double> sequence)
+    {
+      double total = 0.0;
+      // The lambda captures the local total, so each element adds into it. An empty list leaves it
+      // at 0.0.
+      sequence.ForEach((num) => { total += num; });
+      return total;
+    }
+  }
+}
