@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace PelvoBex.Tests
+{
+  public class NumericAlgorithmTests
+  {
+    private readonly NumericAlgorithm algorithm = new NumericAlgorithm();
+
+    [Fact]
+    public void SumAddsEveryValue()
+    {
+      Assert.Equal(9.0, this.algorithm.Sum(new List<double> { 1, 2, 6 }));
+    }
+
+    [Fact]
+    public void MeanDividesSumByCount()
+    {
+      Assert.Equal(3.0, this.algorithm.Mean(new List<double> { 1, 2, 6 }));
+    }
+
+    [Fact]
+    public void MeanGivesZeroForEmptyAndThrowsOnNull()
+    {
+      Assert.Equal(0.0, this.algorithm.Mean(new List<double>()));
+      Assert.Throws<System.ArgumentNullException>("sequence", () => this.algorithm.Mean(null));
+    }
+  }
+}
