@@ -29,12 +29,20 @@ namespace PelvoBex
 
     /**
      * <summary>Implementation of the Median algorithm</summary>
-     * <returns>Intended to return the Median, but currently returns <c>0.0</c></returns>
-     * <remarks>Current implementation is bogus</remarks>
+     * <param name="sequence">A sequence of 0 or more real numbers</param>
+     * <returns>The middle value of sorted <c>sequence</c>, or the mean of its two middle values
+     * for an even count. Will return 0 if <c>sequence</c> is empty.
+     * </returns>
      */
     public double Median(System.Collections.Generic.List<double> sequence)
     {
-      return 0.0;
+      // Sorting a copy keeps the caller's order; copying null throws ArgumentNullException.
+      System.Collections.Generic.List<double> sorted = new System.Collections.Generic.List<double>(sequence);
+      sorted.Sort();
+      if (sorted.Count == 0)
+        return 0.0;
+      int middle = sorted.Count / 2;
+      return (sorted.Count % 2 == 1) ? sorted[middle] : (sorted[middle - 1] + sorted[middle]) / 2;
     }
 
     /**

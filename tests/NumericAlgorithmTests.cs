@@ -25,5 +25,20 @@ namespace PelvoBex.Tests
       Assert.Equal(0.0, this.algorithm.Mean(new List<double>()));
       Assert.Throws<System.ArgumentNullException>("sequence", () => this.algorithm.Mean(null));
     }
+
+    [Fact]
+    public void MedianTakesMiddleOfSortedCopy()
+    {
+      List<double> sequence = new List<double> { 6, 1, 2 };
+      Assert.Equal(2.0, this.algorithm.Median(sequence));
+      Assert.Equal(new List<double> { 6, 1, 2 }, sequence);
+    }
+
+    [Fact]
+    public void MedianAveragesEvenCountAndGivesZeroForEmpty()
+    {
+      Assert.Equal(2.5, this.algorithm.Median(new List<double> { 6, 1, 3, 2 }));
+      Assert.Equal(0.0, this.algorithm.Median(new List<double>()));
+    }
   }
 }
