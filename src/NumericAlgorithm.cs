@@ -47,12 +47,16 @@ namespace PelvoBex
 
     /**
      * <summary>Implementation of the Variance algorithm</summary>
-     * <returns>Intended to return the Statistical Variance, but currently returns <c>0.0</c></returns>
-     * <remarks>Current implementation is bogus</remarks>
+     * <param name="sequence">A sequence of 0 or more real numbers</param>
+     * <returns>The population variance of <c>sequence</c>, the mean of its squared differences
+     * from its mean. Will return 0 if <c>sequence</c> is empty.
+     * </returns>
      */
     public double Variance(System.Collections.Generic.List<double> sequence)
     {
-      return 0.0;
+      // Mean throws on null first, and an empty list gives an empty list of squares, whose mean is 0.
+      double mean = this.Mean(sequence);
+      return this.Mean(sequence.ConvertAll((num) => (num - mean) * (num - mean)));
     }
 
     /**

@@ -40,5 +40,12 @@ namespace PelvoBex.Tests
       Assert.Equal(2.5, this.algorithm.Median(new List<double> { 6, 1, 3, 2 }));
       Assert.Equal(0.0, this.algorithm.Median(new List<double>()));
     }
+
+    [Fact]
+    public void VarianceIsPopulationVarianceAndZeroForEmpty()
+    {
+      Assert.Equal(4.0, this.algorithm.Variance(new List<double> { 2, 4, 4, 4, 5, 5, 7, 9 }));
+      Assert.Equal(0.0, this.algorithm.Variance(new List<double>()));
+    }
   }
 }
